@@ -1,16 +1,9 @@
 namespace DevExpress.XtraPivotGrid.ViewInfo {
 	using System.Drawing;
 	using DevExpress.XtraPivotGrid.Data;
-	using DevExpress.XtraPivotGrid.Localization;
 	using System.Drawing.Printing;
 	using System.Windows.Forms;
 	using System.Drawing.Drawing2D;
-	using DevExpress.XtraPrinting.Drawing;
-	using DevExpress.XtraEditors.ViewInfo;
-	using DevExpress.Utils.Drawing;
-	using DevExpress.Utils;
-	using DevExpress.XtraEditors.Controls;
-	using DevExpress.Data.Helpers;
 	
 	/// <summary>
 	/// Data for a drag step over the pivot grid. Only Handled and IsOverFieldList can be changed
